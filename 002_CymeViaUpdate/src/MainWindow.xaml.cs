@@ -50,7 +50,7 @@ namespace CymeVia.Update
         /// <param name="e">事件数据</param>
         private void _updateViewModel_UpdateFaild(object sender, EventArgs e)
         {
-            MessageBox.Show(this, Resources.Complete_Update_But_Error, Resources.Message_Window_Caption, MessageBoxButton.OK, MessageBoxImage.Error);
+            MessageBox.Show(this, Properties.Resources.Complete_Update_But_Error, Properties.Resources.Message_Window_Caption, MessageBoxButton.OK, MessageBoxImage.Error);
 
             _updateViewModel.ToOfficialSite.Execute(null);
             Application.Current.Shutdown();
@@ -114,6 +114,16 @@ namespace CymeVia.Update
             {
                 Application.Current.Shutdown();
             }
+        }
+
+        /// <summary>
+        /// 处理窗口加载事件，开始升级准备
+        /// </summary>
+        /// <param name="sender">事件发送者</param>
+        /// <param name="e">事件数据</param>
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            _updateViewModel.PrepareUpdate.Execute(null);
         }
 
         /// <summary>
