@@ -180,7 +180,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Calls che on [_First, _Pos), then shortens the range by one from the end. This runs n - 1
+    /// Calls cgx on [_First, _Pos), then shortens the range by one from the end. This runs n - 1
     /// times for n elements: 5 elements give calls on lengths 5, 4, 3 and 2. Zero or one element
     /// does nothing.
     /// </summary>
@@ -196,7 +196,7 @@ internal partial class Module1
             _Count = _Num;
             do
             {
-                che(_First, _Pos, _Pred);
+                cgx(_First, _Pos, _Pred);
                 _Pos = _Pos - 1;
                 _Count = _Count - 1;
             }
@@ -313,12 +313,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The non-scalar tag routes the move to ceh rather than a raw byte copy.
+    /// The non-scalar tag routes the move to cea rather than a raw byte copy.
     /// </summary>
     internal static unsafe std.fx* UninitializedMove(std.fx* _First, std.fx* _Last, std.fx* _Dest, std.jh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return ceh(_First, _Last, _Dest, _Al, _Tag);
+        return cea(_First, _Last, _Dest, _Al, _Tag);
     }
 
     internal static unsafe std.fx** StorePointer(std.fx** _Dest, std.fx* _Src)
@@ -436,7 +436,7 @@ internal partial class Module1
     internal static unsafe cv.ha* UninitializedMove(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cej(_First, _Last, _Dest, _Al, _Tag);
+        return bnb(_First, _Last, _Dest);
     }
 
     internal static unsafe cv.ha** StorePointer(cv.ha** _Dest, cv.ha* _Src)
@@ -453,7 +453,7 @@ internal partial class Module1
     internal static unsafe LineInfo* UninitializedMove(LineInfo* _First, LineInfo* _Last, LineInfo* _Dest, std.ki* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cek(_First, _Last, _Dest, _Al, _Tag);
+        return ckr(_First, _Last, _Dest, _Al, _Tag);
     }
 
     internal static unsafe LineInfo** StorePointer(LineInfo** _Dest, LineInfo* _Src)
@@ -470,7 +470,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                aom(_Ptr, _Val);
+                aoe(_Ptr, _Val);
             }
             _Constructing = true;
         }
@@ -491,7 +491,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                aof(_Ptr, _Val);
+                anw(_Ptr, _Val);
             }
             _Constructing = true;
         }
@@ -518,7 +518,7 @@ internal partial class Module1
     internal static unsafe GroupInfo* UninitializedMove(GroupInfo* _First, GroupInfo* _Last, GroupInfo* _Dest, std.ku* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cel(_First, _Last, _Dest, _Al, _Tag);
+        return cee(_First, _Last, _Dest, _Al, _Tag);
     }
 
     internal static unsafe GroupInfo** StorePointer(GroupInfo** _Dest, GroupInfo* _Src)
@@ -535,7 +535,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                aok(_Ptr, _Val);
+                aoc(_Ptr, _Val);
             }
             _Constructing = true;
         }
@@ -556,7 +556,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.mz* _Al, std.hi* _Ptr, std.piecewise_construct_t* _Tag, std.oy* _Keys, std.ej* _Values)
     {
-        chj((std.oa*)_Al, _Ptr, _Tag, _Keys, _Values);
+        chc((std.ob*)_Al, _Ptr, _Tag, (std.oz*)_Keys, _Values);
     }
 
     internal static unsafe std.hi* Move(std.hi* _Arg)
@@ -578,7 +578,7 @@ internal partial class Module1
     internal static unsafe PageInfo* UninitializedMove(PageInfo* _First, PageInfo* _Last, PageInfo* _Dest, std.lc* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return ceq(_First, _Last, _Dest, _Al, _Tag);
+        return cej(_First, _Last, _Dest, (std.ld*)_Al, _Tag);
     }
 
     internal static unsafe PageInfo** StorePointer(PageInfo** _Dest, PageInfo* _Src)
@@ -595,7 +595,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                aod(_Ptr, _Val);
+                anu(_Ptr, _Val);
             }
             _Constructing = true;
         }
@@ -610,7 +610,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.nr* _Al, std.lx* _Ptr, std.piecewise_construct_t* _Tag, std.oy* _Keys, std.ej* _Values)
     {
-        chm((std.oc*)_Al, _Ptr, _Tag, _Keys, _Values);
+        chf((std.od*)_Al, (std.ly*)_Ptr, _Tag, (std.oz*)_Keys, _Values);
     }
 
     internal static unsafe std.lx* Move(std.lx* _Arg)
@@ -680,7 +680,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.ku* _Al, GroupInfo* _Ptr)
     {
-        aol(_Ptr);
+        aod(_Ptr);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -695,12 +695,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.ky* ConstructNode(std.hf* _Tree, std.ky* _Rootnode, std.bx __unnamed001, std.bu __unnamed002, std.bx __unnamed003, int __unnamed004)
     {
-        return cex((std.hu*)_Tree, (std.hi*)((byte*)_Rootnode + 16));
+        return (std.ky*)ceq((std.hu*)_Tree, (std.hi*)((byte*)_Rootnode + 16));
     }
 
     internal static unsafe void Destroy(std.lc* _Al, PageInfo* _Ptr)
     {
-        aoe(_Ptr);
+        anv(_Ptr);
     }
 
     internal static unsafe int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.iu* _Al)
@@ -711,7 +711,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.jh* _Al, std.fx* _Ptr)
     {
-        atp(_Ptr);
+        ath(_Ptr);
     }
 
     internal static unsafe float* UninitializedCopy(float* _First, float* _Last, float* _Dest, std.js* _Al)
@@ -741,27 +741,27 @@ internal partial class Module1
     internal static unsafe cv.ha* UninitializedCopy(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cff(_First, _Last, _Dest, _Al, 0, _Tag);
+        return bnb(_First, _Last, _Dest);
     }
 
     /// <summary>
-    /// Only the part at byte offset 20 is passed to awh; the rest of the 32-byte element is left
+    /// Only the part at byte offset 20 is passed to avz; the rest of the 32-byte element is left
     /// alone.
     /// </summary>
     internal static unsafe void Destroy(std.ki* _Al, LineInfo* _Ptr)
     {
-        awh((std.hb*)((byte*)_Ptr + 20));
+        avz((std.hb*)((byte*)_Ptr + 20));
     }
 
     internal static unsafe LineInfo* UninitializedCopy(LineInfo* _First, LineInfo* _Last, LineInfo* _Dest, std.ki* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cfi(_First, _Last, _Dest, _Al, 0, _Tag);
+        return cfb(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
     internal static unsafe void Destroy(std.kn* _Al, QuestionInfo* _Ptr)
     {
-        aog(_Ptr);
+        anx(_Ptr);
     }
 
     internal static unsafe QuestionInfo* Move(QuestionInfo* _Src)
@@ -772,7 +772,7 @@ internal partial class Module1
     internal static unsafe QuestionInfo* UninitializedCopy(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest, std.kn* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cfl(_First, _Last, _Dest, _Al, 0, _Tag);
+        return cfe(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
     internal static unsafe QuestionInfo** StorePointer(QuestionInfo** _Dest, QuestionInfo* _Src)
@@ -788,7 +788,7 @@ internal partial class Module1
     internal static unsafe GroupInfo* UninitializedCopy(GroupInfo* _First, GroupInfo* _Last, GroupInfo* _Dest, std.ku* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cfo(_First, _Last, _Dest, _Al, 0, _Tag);
+        return cfh(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
     internal static unsafe void Destroy(std.oa* _Al, std.ky** _Ptr)
@@ -798,17 +798,17 @@ internal partial class Module1
     internal static unsafe PageInfo* UninitializedCopy(PageInfo* _First, PageInfo* _Last, PageInfo* _Dest, std.lc* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return cfq(_First, _Last, _Dest, _Al, 0, _Tag);
+        return cfj(_First, _Last, _Dest, (std.ld*)_Al, 0, _Tag);
     }
 
     internal static unsafe void Destroy(std.nb* _Al, MarkingResult* _Ptr)
     {
-        cjt(_Ptr, 0u);
+        cjm(_Ptr, 0u);
     }
 
     internal static unsafe void Destroy(std.nf* _Al, Bar_code_Information* _Ptr)
     {
-        asz((std.dn*)_Ptr, true, 0u);
+        asr((std.dn*)_Ptr, true, 0u);
     }
 
     internal static unsafe void Destroy(std.oc* _Al, std.lp** _Ptr)
@@ -816,16 +816,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Only the part at byte offset 4 of the node value is passed to axe.
+    /// Only the part at byte offset 4 of the node value is passed to aww.
     /// </summary>
     internal static unsafe void Destroy(std.oa* _Al, std.hi* _Ptr)
     {
-        axe((std.he*)((byte*)_Ptr + 4));
+        aww((std.he*)((byte*)_Ptr + 4));
     }
 
     internal static unsafe void Destroy(std.oc* _Al, std.lx* _Ptr)
     {
-        ccn(_Ptr, 0u);
+        ccf((std.ly*)_Ptr, 0u);
     }
 
     internal static unsafe void Construct(std.oa* _Al, std.ky** _Ptr, std.ky** _Val)
@@ -899,7 +899,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Element-wise copy through cgl with a 32-byte stride. The loop stops only when _Src equals
+    /// Element-wise copy through cge with a 32-byte stride. The loop stops only when _Src equals
     /// _Last, so _Last must lie a whole number of 32-byte steps past _First. An empty range returns
     /// _Dest.
     /// </summary>
@@ -911,7 +911,7 @@ internal partial class Module1
         {
             do
             {
-                cgl(_Dest_Stack, _Src);
+                cge(_Dest_Stack, _Src);
                 _Dest_Stack = (LineInfo*)((byte*)_Dest_Stack + 32);
                 _Src = (LineInfo*)((byte*)_Src + 32);
 
@@ -928,7 +928,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as the LineInfo copy, with a 128-byte stride through bvb.
+    /// Same as the LineInfo copy, with a 128-byte stride through but.
     /// </summary>
     internal static unsafe QuestionInfo* Copy(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest)
     {
@@ -938,7 +938,7 @@ internal partial class Module1
         {
             do
             {
-                bvb(_Dest_Stack, _Src);
+                but(_Dest_Stack, _Src);
                 _Dest_Stack = (QuestionInfo*)((byte*)_Dest_Stack + 128);
                 _Src = (QuestionInfo*)((byte*)_Src + 128);
 
@@ -987,16 +987,16 @@ internal partial class Module1
         {
             // 268435455 is 0xFFFFFFFF / 16 rounded down, the largest count whose byte size fits in
             // 32 bits. 268435455 * 16 = 4294967280, while one more would wrap to 0. Oversized or
-            // failed requests call crm and return null.
+            // failed requests call cqx and return null.
             if (268435455u < _Count)
             {
-                crm();
+                cqx();
                 return null;
             }
             _Block = @new(_Count * 16u);
             if (_Block == null)
             {
-                crm();
+                cqx();
                 return null;
             }
         }
@@ -1005,11 +1005,11 @@ internal partial class Module1
 
     /// <summary>
     /// Bit 0 of _Flags decides whether the node is freed after the part at byte offset 4 is passed
-    /// to axe. The pointer is returned either way and must not be dereferenced once freed.
+    /// to aww. The pointer is returned either way and must not be dereferenced once freed.
     /// </summary>
     internal static unsafe void* DestroyAndFree(std.hi* _Node, uint _Flags)
     {
-        axe((std.he*)((byte*)_Node + 4));
+        aww((std.he*)((byte*)_Node + 4));
         if ((_Flags & 1u) != 0u)
         {
             delete((void*)_Node);
@@ -1019,7 +1019,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.hi* _Node)
     {
-        axe((std.he*)((byte*)_Node + 4));
+        aww((std.he*)((byte*)_Node + 4));
     }
 
     internal static unsafe uint* GetPointer(std.ba* _Iter)
@@ -1078,7 +1078,7 @@ internal partial class Module1
 
     internal static unsafe void Release(std.qm* _Container)
     {
-        cqr((std._Container_base12*)_Container);
+        cqc((std._Container_base12*)_Container);
     }
 
     internal static unsafe uint AllocatorMaxSize(std.oa* _Al)
@@ -1101,12 +1101,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees the block whose address sits at offset 0, after cqs has run. The address is then
+    /// Frees the block whose address sits at offset 0, after cqd has run. The address is then
     /// zeroed so a repeated Tidy passes 0 to delete rather than the freed address.
     /// </summary>
     internal static unsafe void Tidy(std.ql* _Container)
     {
-        cqs((std._Container_base12*)_Container);
+        cqd((std._Container_base12*)_Container);
         delete(*(void**)_Container);
         *(int*)_Container = 0;
     }
@@ -1202,15 +1202,15 @@ internal partial class Module1
             // then at offsets 0, 12 and 24, and the end triple at _Last - 24, _Last - 12 and
             // _Last.
             uint _Step = (uint)((_Count + 1) / 8);
-            chc(_First, _First + (int)_Step, _First + (int)(_Step * 2u), _Pred);
-            chc(_Mid - (int)_Step, _Mid, _Mid + (int)_Step, _Pred);
+            cgv(_First, _First + (int)_Step, _First + (int)(_Step * 2u), _Pred);
+            cgv(_Mid - (int)_Step, _Mid, _Mid + (int)_Step, _Pred);
             sbyte* _Upper = _Last - (int)_Step;
-            chc(_Last - (int)(_Step * 2u), _Upper, _Last, _Pred);
-            chc(_First + (int)_Step, _Mid, _Upper, _Pred);
+            cgv(_Last - (int)(_Step * 2u), _Upper, _Last, _Pred);
+            cgv(_First + (int)_Step, _Mid, _Upper, _Pred);
         }
         else
         {
-            chc(_First, _Mid, _Last, _Pred);
+            cgv(_First, _Mid, _Last, _Pred);
         }
     }
 
@@ -1254,7 +1254,7 @@ internal partial class Module1
             _Count = _Num;
             do
             {
-                che(_First, _Last, _Pred);
+                cgx(_First, _Last, _Pred);
                 _Last = _Last - 1;
                 _Count = _Count - 1;
             }

@@ -4,9 +4,7 @@ using System.IO;
 using CymeVia.BizDomain.Models;
 using System.Runtime.InteropServices;
 using CymeVia.Framework.Core;
-using CymeVia.Framework.Core.Serialize;
 using FBD;
-using CymeVia.Framework.Core.JSON;
 
 namespace ImageProcessWrapper_Intelligence
 {

@@ -606,6 +606,23 @@ internal unsafe partial class Module1
         return 10526880u;
     }
     
+    /// <summary>
+    /// Buys the head node of the 32-byte-node tree: the links at offsets 0, 4 and 8 point at the
+    /// node itself, the colour byte at 12 is 1 (black) and the stop byte at 13 is 1. The address is
+    /// returned as an int, the form bhq and bjm store in field 0.
+    /// </summary>
+    internal static unsafe int bkt(std.la* self) 
+    {
+        std.ob al = new std.ob();
+        std.kz* ptr = blg(&al, 1u);
+        *bhu(ptr) = ptr;
+        *bhv(ptr) = ptr;
+        *bhw(ptr) = ptr;
+        *bjp(ptr) = 1;
+        *bht(ptr) = 1;
+        return (int)ptr;
+    }
+
     internal static unsafe std.lg* bku(std.lg* self) 
     {
         *(int*)self = 0;
@@ -616,6 +633,21 @@ internal unsafe partial class Module1
     internal static unsafe uint bkv(std.lb* self) 
     {
         return 51130563u;
+    }
+
+    /// <summary>
+    /// Same as bkt for the 40-byte lq nodes.
+    /// </summary>
+    internal static unsafe int bkx(std.lr* self) 
+    {
+        std.od al = new std.od();
+        std.lq* ptr = blh(&al, 1u);
+        *bil(ptr) = ptr;
+        *bim(ptr) = ptr;
+        *bin(ptr) = ptr;
+        *bka(ptr) = 1;
+        *bik(ptr) = 1;
+        return (int)ptr;
     }
 
     internal static unsafe std.od* bky(std.od* self) 

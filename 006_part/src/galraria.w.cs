@@ -14,6 +14,32 @@ internal partial class Module1 {
 	internal static unsafe std._Nonscalar_ptr_iterator_tag cst(std.fx* _First, std.fx* _Last) {
 		return (new std._Nonscalar_ptr_iterator_tag());
 	}
+	/// <summary>
+	/// Copy-constructs each 12-byte std.fx at _Dest through cha. If one throws, the elements already
+	/// built are destroyed again before the exception goes on. The result is one past the last one.
+	/// </summary>
+	internal static unsafe std.fx* cea(std.fx* _First, std.fx* _Last, std.fx* _Dest, std.jh* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004) {
+		std.fx* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					cha(_Al, _Dest, _First);
+					_Dest = (std.fx*)((byte*)_Dest + 12);
+					_First = (std.fx*)((byte*)_First + 12);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (std.fx*)((byte*)_Next + 12);
+				}
+			}
+		}
+		return (_Dest);
+	}
 	internal static unsafe float* ceb(float* _First, float* _Last, float* _Dest, std.js* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
 		uint _Count = (uint)(((int)((float*)_Last - _First)) * 4);
 		return (((float*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
@@ -21,11 +47,61 @@ internal partial class Module1 {
 	internal static unsafe std._Nonscalar_ptr_iterator_tag csv(LineInfo* _First, LineInfo* _Last) {
 		return (new std._Nonscalar_ptr_iterator_tag());
 	}
+	/// <summary>
+	/// Same loop as cea for 408-byte GroupInfo elements, built through chs.
+	/// </summary>
+	internal static unsafe GroupInfo* cee(GroupInfo* _First, GroupInfo* _Last, GroupInfo* _Dest, std.ku* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004) {
+		GroupInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					chs(_Al, _Dest, _First);
+					_Dest = (GroupInfo*)((byte*)_Dest + 408);
+					_First = (GroupInfo*)((byte*)_First + 408);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (GroupInfo*)((byte*)_Next + 408);
+				}
+			}
+		}
+		return (_Dest);
+	}
 	internal static unsafe void cef(std.ob* _Al, std.hi* _Ptr, std.piecewise_construct_t* _Tag, std.oz* _Val1, std.ej* _Val2) {
 		chc(_Al, _Ptr, _Tag, _Val1, _Val2);
 	}
 	internal static unsafe std.kz* ceg(std.hf* _This, std.kz* _Node, std.hi* __unnamed001) {
 		return (_Node);
+	}
+	/// <summary>
+	/// Same loop as cea for 84-byte PageInfo elements, built through cht.
+	/// </summary>
+	internal static unsafe PageInfo* cej(PageInfo* _First, PageInfo* _Last, PageInfo* _Dest, std.ld* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004) {
+		PageInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					cht(_Al, _Dest, _First);
+					_Dest = (PageInfo*)((byte*)_Dest + 84);
+					_First = (PageInfo*)((byte*)_First + 84);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy((std.lc*)_Al, _Next);
+					_Next = (PageInfo*)((byte*)_Next + 84);
+				}
+			}
+		}
+		return (_Dest);
 	}
 	internal static unsafe void cek(std.od* _Al, std.ly* _Ptr, std.piecewise_construct_t* _Tag, std.oz* _Val1, std.ej* _Val2) {
 		chf(_Al, _Ptr, _Tag, _Val1, _Val2);
@@ -77,19 +153,119 @@ internal partial class Module1 {
 	internal static unsafe LineInfo* cfa(LineInfo* _Arg) {
 		return (null);
 	}
+	/// <summary>
+	/// Same loop as ckr. The int stands for the value-type argument and is not read.
+	/// </summary>
+	internal static unsafe LineInfo* cfb(LineInfo* _First, LineInfo* _Last, LineInfo* _Dest, std.ki* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
+		LineInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					cho(_Al, _Dest, _First);
+					_Dest = (LineInfo*)((byte*)_Dest + 32);
+					_First = (LineInfo*)((byte*)_First + 32);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (LineInfo*)((byte*)_Next + 32);
+				}
+			}
+		}
+		return (_Dest);
+	}
 	internal static unsafe void cfc(std.kl* _Al, QuestionInfo* _Ptr) {
 		anx(_Ptr);
 	}
 	internal static unsafe QuestionInfo* cfd(QuestionInfo* _Arg) {
 		return (null);
 	}
+	/// <summary>
+	/// Same loop as cks. The int stands for the value-type argument and is not read.
+	/// </summary>
+	internal static unsafe QuestionInfo* cfe(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest, std.kn* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
+		QuestionInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					chq(_Al, _Dest, _First);
+					_Dest = (QuestionInfo*)((byte*)_Dest + 128);
+					_First = (QuestionInfo*)((byte*)_First + 128);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (QuestionInfo*)((byte*)_Next + 128);
+				}
+			}
+		}
+		return (_Dest);
+	}
 	internal static unsafe void cff(std.kq* _Al, cv.mu* _Ptr) {
 	}
 	internal static unsafe GroupInfo* cfg(GroupInfo* _Arg) {
 		return (null);
 	}
+	/// <summary>
+	/// Same loop as cee. The int stands for the value-type argument and is not read.
+	/// </summary>
+	internal static unsafe GroupInfo* cfh(GroupInfo* _First, GroupInfo* _Last, GroupInfo* _Dest, std.ku* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
+		GroupInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					chs(_Al, _Dest, _First);
+					_Dest = (GroupInfo*)((byte*)_Dest + 408);
+					_First = (GroupInfo*)((byte*)_First + 408);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (GroupInfo*)((byte*)_Next + 408);
+				}
+			}
+		}
+		return (_Dest);
+	}
 	internal static unsafe PageInfo* cfi(PageInfo* _Arg) {
 		return (null);
+	}
+	/// <summary>
+	/// Same loop as cej. The int stands for the value-type argument and is not read.
+	/// </summary>
+	internal static unsafe PageInfo* cfj(PageInfo* _First, PageInfo* _Last, PageInfo* _Dest, std.ld* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
+		PageInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					cht(_Al, _Dest, _First);
+					_Dest = (PageInfo*)((byte*)_Dest + 84);
+					_First = (PageInfo*)((byte*)_First + 84);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy((std.lc*)_Al, _Next);
+					_Next = (PageInfo*)((byte*)_Next + 84);
+				}
+			}
+		}
+		return (_Dest);
 	}
 	internal static unsafe void cfk(std.li* _Al, MarkingResult* _Ptr) {
 		cjm(_Ptr, 0u);
@@ -174,7 +350,7 @@ internal partial class Module1 {
 		return (_Dest);
 	}
 	internal static unsafe cv.mu* cft(cv.mu* _First, cv.mu* _Last, cv.mu* _Dest, std.mv* _Al) {
-		return (ckt(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
+		return (cbv(_First, _Last, _Dest, new std._Nonscalar_ptr_iterator_tag()));
 	}
 	internal static unsafe std.qs* cga(std.qs* _This, std.qo* _Right) {
 		return (_This);
@@ -366,11 +542,46 @@ internal partial class Module1 {
 			}
 		}
 	}
+	/// <summary>
+	/// Builds the std.hi in place through ckf when _Ptr is not null. _Done stays false only if ckf
+	/// throws, and then the finally block calls delete with _Saved and _Ptr.
+	/// </summary>
+	internal static unsafe void chc(std.ob* _Al, std.hi* _Ptr, std.piecewise_construct_t* _Tag, std.oz* _Val1, std.ej* _Val2) {
+		std.hi* _Saved = _Ptr;
+		bool _Done = false;
+		try {
+			if (_Ptr != null) {
+				ckf(_Ptr, *_Tag, _Val1, _Val2);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				delete((void*)_Saved, (void*)_Ptr);
+			}
+		}
+	}
 	internal static unsafe std.hg* chd(std.hg* _Arg) {
 		return (_Arg);
 	}
 	internal static unsafe std.hg* che(std.hg* _Arg) {
 		return (_Arg);
+	}
+	/// <summary>
+	/// Same as chc for the std.ly value, built through ckg.
+	/// </summary>
+	internal static unsafe void chf(std.od* _Al, std.ly* _Ptr, std.piecewise_construct_t* _Tag, std.oz* _Val1, std.ej* _Val2) {
+		std.ly* _Saved = _Ptr;
+		bool _Done = false;
+		try {
+			if (_Ptr != null) {
+				ckg(_Ptr, *_Tag, _Val1, _Val2);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				delete((void*)_Saved, (void*)_Ptr);
+			}
+		}
 	}
 	internal static unsafe std.lp* chg(std.lp* _Arg) {
 		return (_Arg);
@@ -503,7 +714,7 @@ internal partial class Module1 {
 		return (_Src);
 	}
 	internal static unsafe cv.mu* cie(cv.mu* _First, cv.mu* _Last, cv.mu* _Dest, std.mv* _Al) {
-		return (ckt(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
+		return (cbv(_First, _Last, _Dest, new std._Nonscalar_ptr_iterator_tag()));
 	}
 	internal static unsafe cv.mu** cif(cv.mu** _Dest, cv.mu* _Src) {
 		*_Dest = _Src;
@@ -522,13 +733,13 @@ internal partial class Module1 {
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe cv.ha* cin(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al) {
-		return (ckx(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
+		return (bnb(_First, _Last, _Dest));
 	}
 	internal static unsafe QuestionInfo* cip(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest, std.kn* _Al) {
-		return (cky(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
+		return (cks(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
 	}
 	internal static unsafe cv.mu* cir(cv.mu* _First, cv.mu* _Last, cv.mu* _Dest, std.mv* _Al) {
-		return (ckz(_First, _Last, _Dest, _Al, new std._Nonscalar_ptr_iterator_tag()));
+		return (cbv(_First, _Last, _Dest, new std._Nonscalar_ptr_iterator_tag()));
 	}
 	internal static unsafe std.qu* cis(std.qu* _This, std.qt* _Right) {
 		return (_This);
@@ -731,6 +942,18 @@ internal partial class Module1 {
 		cmg((((std.hk*)((byte*)((void*)_This) + 4))));
 		return (_This);
 	}
+	/// <summary>
+	/// Default-constructs the std.hk: a new 8-byte proxy, cleared by ajs, goes to offset 0, and the
+	/// words at offsets 4, 8, 12 and 16 start at zero.
+	/// </summary>
+	internal static unsafe std.hk* cmg(std.hk* _This) {
+		*(std._Container_proxy**)_This = ajs((std._Container_proxy*)@new(8u));
+		*(int*)((byte*)_This + 4) = 0;
+		*(int*)((byte*)_This + 8) = 0;
+		*(int*)((byte*)_This + 12) = 0;
+		*(int*)((byte*)_This + 16) = 0;
+		return (_This);
+	}
 	internal static unsafe void ckh(std.ob* _Al, std.hi* _Ptr, std.hi* _Src) {
 		std.hi* _Saved = _Ptr;
 		bool _Done = false;
@@ -817,6 +1040,56 @@ internal partial class Module1 {
 	internal static unsafe double* ckq(double* _First, double* _Last, double* _Dest, std.jx* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
 		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
+	}
+	/// <summary>
+	/// Same loop as cea for 32-byte LineInfo elements, built through cho.
+	/// </summary>
+	internal static unsafe LineInfo* ckr(LineInfo* _First, LineInfo* _Last, LineInfo* _Dest, std.ki* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004) {
+		LineInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					cho(_Al, _Dest, _First);
+					_Dest = (LineInfo*)((byte*)_Dest + 32);
+					_First = (LineInfo*)((byte*)_First + 32);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (LineInfo*)((byte*)_Next + 32);
+				}
+			}
+		}
+		return (_Dest);
+	}
+	/// <summary>
+	/// Same loop as cea for 128-byte QuestionInfo elements, built through chq.
+	/// </summary>
+	internal static unsafe QuestionInfo* cks(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest, std.kn* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004) {
+		QuestionInfo* _Next = _Dest;
+		bool _Done = false;
+		try {
+			if (_First != _Last) {
+				do {
+					chq(_Al, _Dest, _First);
+					_Dest = (QuestionInfo*)((byte*)_Dest + 128);
+					_First = (QuestionInfo*)((byte*)_First + 128);
+				} while (_First != _Last);
+			}
+			_Done = true;
+		} finally {
+			if (!_Done) {
+				while (_Next != _Dest) {
+					Destroy(_Al, _Next);
+					_Next = (QuestionInfo*)((byte*)_Next + 128);
+				}
+			}
+		}
+		return (_Dest);
 	}
 	internal static unsafe std._Scalar_ptr_iterator_tag csp(int* _First, int* _Last) {
 		return (new std._Scalar_ptr_iterator_tag());
