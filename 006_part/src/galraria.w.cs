@@ -154,29 +154,10 @@ internal partial class Module1 {
 		return (null);
 	}
 	/// <summary>
-	/// Same loop as ckr. The int stands for the value-type argument and is not read.
+	/// The value-type form of ckr: the int stands for the value-type argument and is not read.
 	/// </summary>
 	internal static unsafe LineInfo* cfb(LineInfo* _First, LineInfo* _Last, LineInfo* _Dest, std.ki* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
-		LineInfo* _Next = _Dest;
-		bool _Done = false;
-		try {
-			if (_First != _Last) {
-				do {
-					cho(_Al, _Dest, _First);
-					_Dest = (LineInfo*)((byte*)_Dest + 32);
-					_First = (LineInfo*)((byte*)_First + 32);
-				} while (_First != _Last);
-			}
-			_Done = true;
-		} finally {
-			if (!_Done) {
-				while (_Next != _Dest) {
-					Destroy(_Al, _Next);
-					_Next = (LineInfo*)((byte*)_Next + 32);
-				}
-			}
-		}
-		return (_Dest);
+		return (ckr(_First, _Last, _Dest, _Al, __unnamed005));
 	}
 	internal static unsafe void cfc(std.kl* _Al, QuestionInfo* _Ptr) {
 		anx(_Ptr);
@@ -185,29 +166,10 @@ internal partial class Module1 {
 		return (null);
 	}
 	/// <summary>
-	/// Same loop as cks. The int stands for the value-type argument and is not read.
+	/// The value-type form of cks: the int stands for the value-type argument and is not read.
 	/// </summary>
 	internal static unsafe QuestionInfo* cfe(QuestionInfo* _First, QuestionInfo* _Last, QuestionInfo* _Dest, std.kn* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
-		QuestionInfo* _Next = _Dest;
-		bool _Done = false;
-		try {
-			if (_First != _Last) {
-				do {
-					chq(_Al, _Dest, _First);
-					_Dest = (QuestionInfo*)((byte*)_Dest + 128);
-					_First = (QuestionInfo*)((byte*)_First + 128);
-				} while (_First != _Last);
-			}
-			_Done = true;
-		} finally {
-			if (!_Done) {
-				while (_Next != _Dest) {
-					Destroy(_Al, _Next);
-					_Next = (QuestionInfo*)((byte*)_Next + 128);
-				}
-			}
-		}
-		return (_Dest);
+		return (cks(_First, _Last, _Dest, _Al, __unnamed005));
 	}
 	internal static unsafe void cff(std.kq* _Al, cv.mu* _Ptr) {
 	}
@@ -215,57 +177,19 @@ internal partial class Module1 {
 		return (null);
 	}
 	/// <summary>
-	/// Same loop as cee. The int stands for the value-type argument and is not read.
+	/// The value-type form of cee: the int stands for the value-type argument and is not read.
 	/// </summary>
 	internal static unsafe GroupInfo* cfh(GroupInfo* _First, GroupInfo* _Last, GroupInfo* _Dest, std.ku* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
-		GroupInfo* _Next = _Dest;
-		bool _Done = false;
-		try {
-			if (_First != _Last) {
-				do {
-					chs(_Al, _Dest, _First);
-					_Dest = (GroupInfo*)((byte*)_Dest + 408);
-					_First = (GroupInfo*)((byte*)_First + 408);
-				} while (_First != _Last);
-			}
-			_Done = true;
-		} finally {
-			if (!_Done) {
-				while (_Next != _Dest) {
-					Destroy(_Al, _Next);
-					_Next = (GroupInfo*)((byte*)_Next + 408);
-				}
-			}
-		}
-		return (_Dest);
+		return (cee(_First, _Last, _Dest, _Al, __unnamed005));
 	}
 	internal static unsafe PageInfo* cfi(PageInfo* _Arg) {
 		return (null);
 	}
 	/// <summary>
-	/// Same loop as cej. The int stands for the value-type argument and is not read.
+	/// The value-type form of cej: the int stands for the value-type argument and is not read.
 	/// </summary>
 	internal static unsafe PageInfo* cfj(PageInfo* _First, PageInfo* _Last, PageInfo* _Dest, std.ld* _Al, int __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005) {
-		PageInfo* _Next = _Dest;
-		bool _Done = false;
-		try {
-			if (_First != _Last) {
-				do {
-					cht(_Al, _Dest, _First);
-					_Dest = (PageInfo*)((byte*)_Dest + 84);
-					_First = (PageInfo*)((byte*)_First + 84);
-				} while (_First != _Last);
-			}
-			_Done = true;
-		} finally {
-			if (!_Done) {
-				while (_Next != _Dest) {
-					Destroy((std.lc*)_Al, _Next);
-					_Next = (PageInfo*)((byte*)_Next + 84);
-				}
-			}
-		}
-		return (_Dest);
+		return (cej(_First, _Last, _Dest, _Al, __unnamed005));
 	}
 	internal static unsafe void cfk(std.li* _Al, MarkingResult* _Ptr) {
 		cjm(_Ptr, 0u);
