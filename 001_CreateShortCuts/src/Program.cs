@@ -139,8 +139,9 @@ namespace CreateShortCuts
             {
                 try
                 {
-                    // The loop tries up to 52 deletes: attempts counts from 0, and the loop exits
-                    // only once it exceeds 50. Each success is followed by a 100 ms pause.
+                    // The loop tries up to 51 deletes: attempts counts from 0, and the loop exits
+                    // only once it exceeds 50. Each success and each failure is followed by a 100 ms
+                    // pause, so a short lock can pass before the next try.
                     int attempts = 0;
                     do
                     {
@@ -153,6 +154,7 @@ namespace CreateShortCuts
                         catch
                         {
                             attempts++;
+                            Thread.Sleep(100);
                         }
                     } while (attempts <= 50);
                 }
@@ -180,12 +182,13 @@ namespace CreateShortCuts
                         Thread.Sleep(100);
                     }
                     // The loop also ends when the directory is already missing. Failures are
-                    // retried until attempts passes 50.
+                    // retried, 100 ms apart, until attempts passes 50.
                     break;
                 }
                 catch
                 {
                     attempts++;
+                    Thread.Sleep(100);
                 }
             } while (attempts <= 50);
         }

@@ -652,6 +652,11 @@ namespace CymeVia.Update.ViewModels
                     string destFileName = Path.Combine(s_appInstallDirectory, Path.GetFileName(sourceFileName));
                     File.Copy(sourceFileName, destFileName, true);
                 }
+
+                foreach (string sourceDirectoryName in Directory.GetDirectories(s_backDirectory))
+                {
+                    CopyDirectory(sourceDirectoryName, Path.Combine(s_appInstallDirectory, Path.GetFileName(sourceDirectoryName)));
+                }
             }
         }
 
