@@ -655,7 +655,9 @@ namespace CymeVia.Update.ViewModels
 
                 foreach (string sourceDirectoryName in Directory.GetDirectories(s_backDirectory))
                 {
-                    CopyDirectory(sourceDirectoryName, Path.Combine(s_appInstallDirectory, Path.GetFileName(sourceDirectoryName)));
+                    CopyDirectory(
+                                    sourceDirectoryName,
+                                    Path.Combine(s_appInstallDirectory, Path.GetFileName(sourceDirectoryName)));
                 }
             }
         }
