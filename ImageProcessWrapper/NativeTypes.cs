@@ -1,7 +1,8 @@
-// The native image's types as Module1 (003_part, 006_part) sees them from C#. No file lays them
-// out, so each is an empty struct, handled through pointers; where the code shows an element or
-// node size, StructLayout gives that size (32-bit layout). Names are kept as the code spells them.
-// The wrappers (004, 005) see the recognition engine's own types through the namespaces they import.
+// The native image's types as Module1 sees them from C#. No file lays them out, so each is an
+// empty struct, handled through pointers; where the code shows an element or node size,
+// StructLayout gives that size (32-bit layout). Names are kept as the code spells them. The
+// wrappers (PaperSheetProcessor, PaperProcessor) see the recognition engine's own types through
+// the namespaces they import.
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct LineInfo { }
