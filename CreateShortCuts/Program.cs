@@ -22,21 +22,21 @@ namespace CreateShortCuts
 
             // The action word picks a fixed argument count: 3 for uninstall and 6 for install. Any
             // other mix does nothing.
-            if (args.Length == 3 && args[0].ToString() == "uninstall")
+            if (args.Length == 3 && args[0] == "uninstall")
             {
-                Uninstallprocess(args);
+                UninstallProcess(args);
             }
-            else if (args.Length == 6 && args[0].ToString() == "install")
+            else if (args.Length == 6 && args[0] == "install")
             {
                 InstallProcess(args);
             }
 
         }
 
-        private static void Uninstallprocess(string[] args)
+        private static void UninstallProcess(string[] args)
         {
-            string appName = args[1].ToString();
-            string appPath = args[2].ToString();
+            string appName = args[1];
+            string appPath = args[2];
 
             string shortcutFilePath = string.Format(@"{0}\{1}.lnk",
                     Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), appName);
@@ -55,12 +55,12 @@ namespace CreateShortCuts
 
         private static void InstallProcess(string[] args)
         {
-            string appName = args[1].ToString();
-            string appPath = args[2].ToString();
-            string uninstalPath = args[3].ToString();
+            string appName = args[1];
+            string appPath = args[2];
+            string uninstallPath = args[3];
             // Only the exact text "1" turns an option on. Any other value turns it off.
-            bool desktopBol = args[4].ToString() == "1";
-            bool taskbarBol = args[5].ToString() == "1";
+            bool desktopBol = args[4] == "1";
+            bool taskbarBol = args[5] == "1";
 
             string shortcutFilePath = string.Format(@"{0}\{1}.lnk",
                    Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), appName);
@@ -101,7 +101,7 @@ namespace CreateShortCuts
 
             shortcutFilePath = string.Format(@"{0}\卸载{1}.lnk", StartMenuDirectory, appName);
             DeleteFile(shortcutFilePath);
-            CreateShortcut(uninstalPath, shortcutFilePath);
+            CreateShortcut(uninstallPath, shortcutFilePath);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace CreateShortCuts
         /// <param name="filePath">the path of the files</param>
         private static void DeleteFile(string filePath)
         {
-            if (System.IO.File.Exists(filePath))
+            if (File.Exists(filePath))
             {
                 try
                 {
@@ -147,7 +147,7 @@ namespace CreateShortCuts
                     {
                         try
                         {
-                            System.IO.File.Delete(filePath);
+                            File.Delete(filePath);
                             Thread.Sleep(100);
                             break;
                         }
@@ -197,13 +197,13 @@ namespace CreateShortCuts
         {
             // Pinning works through the shell verbs of an existing file, so with no file at the
             // path there is nothing to pin or unpin.
-            if (!System.IO.File.Exists(filePath))
+            if (!File.Exists(filePath))
                 return;
             try
             {
                 dynamic shell = Activator.CreateInstance(Type.GetTypeFromProgID("Shell.Application"));
-                string path = System.IO.Path.GetDirectoryName(filePath);
-                string file = System.IO.Path.GetFileName(filePath);
+                string path = Path.GetDirectoryName(filePath);
+                string file = Path.GetFileName(filePath);
                 dynamic objFolder = shell.NameSpace(path);
                 dynamic folderItem = objFolder.ParseName(file);
                 dynamic verbs = folderItem.Verbs();
