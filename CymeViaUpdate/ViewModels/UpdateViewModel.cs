@@ -950,10 +950,10 @@ namespace CymeVia.Update.ViewModels
             xmlDocument.XmlResolver = null;
             xmlDocument.Load(manifestFilePath);
 
-            System.Xml.XmlNode upateNode = xmlDocument.SelectSingleNode("update");
-            OfficialSite = upateNode["site"].InnerText;
-            UpdateDescription = upateNode["description"].InnerText;
-            System.Xml.XmlElement filesNode = upateNode["files"];
+            System.Xml.XmlNode updateNode = xmlDocument.SelectSingleNode("update");
+            OfficialSite = updateNode["site"].InnerText;
+            UpdateDescription = updateNode["description"].InnerText;
+            System.Xml.XmlElement filesNode = updateNode["files"];
             if (filesNode.HasChildNodes)
             {
                 foreach (System.Xml.XmlNode fileNode in filesNode.ChildNodes)
@@ -1033,16 +1033,16 @@ namespace CymeVia.Update.ViewModels
         /// <param name="e"> 下载事件参数 </param>
         private void ShowDownloadProgress(DownloadProgressEventArgs e)
         {
-            float percwntProgress = e.PercentComplete;
+            float percentProgress = e.PercentComplete;
 
             if (_isDownloadUpdateFile)
             {
-                percwntProgress = (float)_downloadingUpdateFileCount / _updateFileCount * 100
+                percentProgress = (float)_downloadingUpdateFileCount / _updateFileCount * 100
                                     + 1.0F / _updateFileCount * (int)Math.Ceiling(e.PercentComplete);
             }
 
-            UpdatePercent = (int)Math.Round(percwntProgress, 0);
-            UpdatePercentString = string.Format("{0:##0.00}%", Math.Round(percwntProgress, 2));
+            UpdatePercent = (int)Math.Round(percentProgress, 0);
+            UpdatePercentString = string.Format("{0:##0.00}%", Math.Round(percentProgress, 2));
         }
 
         /// <summary>
