@@ -38,7 +38,7 @@ namespace CymeVia.Update
 
             _updateViewModel = new UpdateViewModel();
             _updateViewModel.ManifestFileDownloaded += _updateViewModel_ManifestFileDownloaded;
-            _updateViewModel.UpdateFaild += _updateViewModel_UpdateFaild;
+            _updateViewModel.UpdateFailed += _updateViewModel_UpdateFailed;
 
             DataContext = _updateViewModel;
         }
@@ -48,7 +48,7 @@ namespace CymeVia.Update
         /// </summary>
         /// <param name="sender">事件发送者</param>
         /// <param name="e">事件数据</param>
-        private void _updateViewModel_UpdateFaild(object sender, EventArgs e)
+        private void _updateViewModel_UpdateFailed(object sender, EventArgs e)
         {
             MessageBox.Show(this, Properties.Resources.Complete_Update_But_Error, Properties.Resources.Message_Window_Caption, MessageBoxButton.OK, MessageBoxImage.Error);
 

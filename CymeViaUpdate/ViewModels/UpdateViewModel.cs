@@ -168,7 +168,7 @@ namespace CymeVia.Update.ViewModels
         /// <summary>
         /// 升级失败事件
         /// </summary>
-        public event EventHandler UpdateFaild;
+        public event EventHandler UpdateFailed;
 
         /// <summary>
         /// Gets 应用程序退出命令
@@ -526,7 +526,7 @@ namespace CymeVia.Update.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    OnUpdateFaild();
+                    OnUpdateFailed();
                     TraceHelper.Warning(ex);
                 }
             }
@@ -535,16 +535,16 @@ namespace CymeVia.Update.ViewModels
         /// <summary>
         /// 升级失败
         /// </summary>
-        private void OnUpdateFaild()
+        private void OnUpdateFailed()
         {
             ClearUpdateDirectory();
-            if (UpdateFaild != null)
+            if (UpdateFailed != null)
             {
                 Application.Current.Dispatcher.BeginInvoke(
                                                     new Action(
                                                         () =>
                                                         {
-                                                            UpdateFaild(this, EventArgs.Empty);
+                                                            UpdateFailed(this, EventArgs.Empty);
                                                         }),
                                                     System.Windows.Threading.DispatcherPriority.Input);
             }
@@ -718,7 +718,7 @@ namespace CymeVia.Update.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    OnUpdateFaild();
+                    OnUpdateFailed();
                     TraceHelper.Warning(ex);
                 }
             }
