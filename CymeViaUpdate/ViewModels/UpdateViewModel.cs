@@ -933,7 +933,7 @@ namespace CymeVia.Update.ViewModels
         /// <returns>文件标识集合</returns>
         private List<FileIdentity> AnalyzeManifestFile()
         {
-            List<FileIdentity> versionInfos = new List<FileIdentity>();
+            List<FileIdentity> fileIdentities = new List<FileIdentity>();
 
             // 查找清单文件
             string[] filePaths = Directory.GetFiles(s_updatePackagesDirectory);
@@ -942,7 +942,7 @@ namespace CymeVia.Update.ViewModels
             // 校验清单文件
             if (!Path.HasExtension(manifestFilePath) || Path.GetExtension(manifestFilePath) != ManifestFileExtension)
             {
-                return versionInfos;
+                return fileIdentities;
             }
 
             // 加载并解析清单文件
@@ -961,7 +961,7 @@ namespace CymeVia.Update.ViewModels
                     if (fileNode.NodeType == System.Xml.XmlNodeType.Element)
                     {
                         FileIdentity fileIdentity = new FileIdentity();
-                        versionInfos.Add(fileIdentity);
+                        fileIdentities.Add(fileIdentity);
 
                         fileIdentity.Name = fileNode.Attributes["name"].Value;
                         if (!string.IsNullOrWhiteSpace(fileIdentity.Name)
@@ -1005,7 +1005,7 @@ namespace CymeVia.Update.ViewModels
                 }
             }
 
-            return versionInfos;
+            return fileIdentities;
         }
 
         /// <summary>
@@ -1053,12 +1053,12 @@ namespace CymeVia.Update.ViewModels
             // 重启应用程序
             if (!_isSetup)
             {
-                string updateWindowPath = Path.Combine(s_appInstallDirectory, Settings.Default.MainAppName);
-                if (File.Exists(updateWindowPath))
+                string mainAppPath = Path.Combine(s_appInstallDirectory, Settings.Default.MainAppName);
+                if (File.Exists(mainAppPath))
                 {
                     try
                     {
-                        ProcessHelper.StartProcess(updateWindowPath, Path.GetDirectoryName(updateWindowPath), null, false);
+                        ProcessHelper.StartProcess(mainAppPath, Path.GetDirectoryName(mainAppPath), null, false);
                     }
                     catch (Exception ex)
                     {
