@@ -560,8 +560,7 @@ namespace CymeVia.Update.ViewModels
             UpdatePercentString = "0%";
 
             // 查找安装文件
-            string[] filePaths = Directory.GetFiles(s_updatePackagesDirectory);
-            string setupFilePath = filePaths[0];
+            string setupFilePath = Directory.GetFiles(s_updatePackagesDirectory)[0];
 
             // 安装安装文件
             if (!Path.HasExtension(setupFilePath) || Path.GetExtension(setupFilePath) != SetupFileExtension)
@@ -936,8 +935,7 @@ namespace CymeVia.Update.ViewModels
             List<FileIdentity> fileIdentities = new List<FileIdentity>();
 
             // 查找清单文件
-            string[] filePaths = Directory.GetFiles(s_updatePackagesDirectory);
-            string manifestFilePath = filePaths[0];
+            string manifestFilePath = Directory.GetFiles(s_updatePackagesDirectory)[0];
 
             // 校验清单文件
             if (!Path.HasExtension(manifestFilePath) || Path.GetExtension(manifestFilePath) != ManifestFileExtension)
