@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using CymeVia.Exam.ImageProcesser;
 using CymeVia.BizDomain.Models;
-using CymeVia.BizDomain;
-using CymeVia.Framework.Core;
 
 namespace ImageProcessSheetWrapper
 {
@@ -20,7 +17,7 @@ namespace ImageProcessSheetWrapper
         public bool FullRecord { get { return fullRecord; } set { fullRecord = value; } }
         public bool FullRightFlag { get { return fullRightFlag; } set { fullRightFlag = value; } }
 
-        public CymeVia.BizDomain.Models.PaperSheetItem PagePositionSection { get { return pagePositionSection; } set { pagePositionSection = value; } }
+        public PaperSheetItem PagePositionSection { get { return pagePositionSection; } set { pagePositionSection = value; } }
         public List<PaperSheetQuestionGroup> Groups { get { return groups; } set { groups = value; } }
     }
 
@@ -52,14 +49,12 @@ namespace ImageProcessSheetWrapper
             // These fields are static, so this clears them for every processor, not only this one.
             CaptureDic = null;
             ErrorCaptureRootDirectory = null;
-            UMPR_PaperInfo* paper;
             if (this.m_Paper != null)
             {
-                paper = this.m_Paper;
                 // Paper data is uninitialised before its memory is deleted. The pointer is then
                 // nulled so a second dispose does nothing.
-                Module1.uninit_paperinfo(paper);
-                Module1.delete((void*)paper);
+                Module1.uninit_paperinfo(this.m_Paper);
+                Module1.delete(this.m_Paper);
                 this.m_Paper = null;
             }
         }
@@ -68,14 +63,13 @@ namespace ImageProcessSheetWrapper
         /// Searches groups in list order and returns the first question with the id, or null when
         /// none matches.
         /// </summary>
-        private PaperSheetQuestion FindQuestion(long questionid)
+        private PaperSheetQuestion FindQuestion(long questionId)
         {
-            int groupIndex;
-            for (groupIndex = 0; groupIndex < this.m_QuestionGroups.Count; groupIndex++)
+            for (int groupIndex = 0; groupIndex < this.m_QuestionGroups.Count; groupIndex++)
             {
                 foreach (var question in this.m_QuestionGroups[groupIndex].Questions)
                 {
-                    if (question.Question.Id == questionid)
+                    if (question.Question.Id == questionId)
                     {
                         return question;
                     }
@@ -111,7 +105,7 @@ namespace ImageProcessSheetWrapper
                     if (examination.MarkingTestPaper.Columns == 3)
                     {
                         // Three columns to a sheet side: 7 pages give ceil(7 / 3.0) = 3 files.
-                        pageCount = (int)Math.Ceiling((double)(((double)pageCount) / 3.0));
+                        pageCount = (int)Math.Ceiling(pageCount / 3.0);
                     }
                     else
                     {
@@ -129,7 +123,7 @@ namespace ImageProcessSheetWrapper
         /// <summary>
         /// Native paper data is released only when disposing is true.
         /// </summary>
-        protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        private void Dispose(bool disposing)
         {
             if (disposing)
             {
@@ -144,8 +138,8 @@ namespace ImageProcessSheetWrapper
         }
 
         // Variables
-        private CymeVia.BizDomain.Models.Examination m_Examination;
-        private CymeVia.BizDomain.Models.ExaminationPaperSheet m_sheet;
+        private Examination m_Examination;
+        private ExaminationPaperSheet m_sheet;
         private unsafe UMPR_PaperInfo* m_Paper;
         private int m_column_template;
         private int m_column_realpaper;

@@ -16,7 +16,7 @@ namespace ImageProcessWrapper_Intelligence
         /// <summary>
         /// 模板数据: allocates the small and big choice templates the same way.
         /// </summary>
-        private unsafe void Initialize_temp_data()
+        private unsafe void InitializeTemplateData()
         {
             this.template_data_small = (Cymevia_GACR_ChoiceParam*)Module1.@new((uint)sizeof(Cymevia_GACR_ChoiceParam));
             this.template_data_big = (Cymevia_GACR_ChoiceParam*)Module1.@new((uint)sizeof(Cymevia_GACR_ChoiceParam));
@@ -29,22 +29,22 @@ namespace ImageProcessWrapper_Intelligence
         {
             if (this.m_Paper != null)
             {
-                Module1.delete((void*)this.m_Paper);
+                Module1.delete(this.m_Paper);
                 this.m_Paper = null;
             }
             if (this.m_PointData != null)
             {
-                Module1.delete((void*)this.m_PointData);
+                Module1.delete(this.m_PointData);
                 this.m_PointData = null;
             }
             if (this.template_data_small != null)
             {
-                Module1.delete((void*)this.template_data_small);
+                Module1.delete(this.template_data_small);
                 this.template_data_small = null;
             }
             if (this.template_data_big != null)
             {
-                Module1.delete((void*)this.template_data_big);
+                Module1.delete(this.template_data_big);
                 this.template_data_big = null;
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using CymeVia.BizDomain.Models;
-using System.Runtime.InteropServices;
 using CymeVia.Framework.Core;
 using FBD;
 
@@ -46,37 +45,31 @@ namespace ImageProcessWrapper_Intelligence
             ErrorCaptureRootDirectory = Constants.Paths.Local.ExamResultsDirectory;
             // CaptureDic is static, so each new processor overwrites it for every instance. The
             // layout is root/school id/year/month/exam id, and the month is not zero-padded.
-            CaptureDic = Path.Combine(new string[]
-	        {
-		        ErrorCaptureRootDirectory, 
-		        examination.School.Id.ToString(), 
-		        examination.CreateTime.Year.ToString(), 
-		        examination.CreateTime.Month.ToString(), 
-		        examination.Id.ToString()
-	        });
+            CaptureDic = Path.Combine(
+                ErrorCaptureRootDirectory,
+                examination.School.Id.ToString(),
+                examination.CreateTime.Year.ToString(),
+                examination.CreateTime.Month.ToString(),
+                examination.Id.ToString());
 
             Initialize();
 
-            Initialize_temp_data();//模板数据加载
+            InitializeTemplateData();//模板数据加载
         
         }
 
         /// <summary>
         /// Returns the first question with a matching id, or null if the group has none.
         /// </summary>
-        private Question FindQuestion(QuestionGroup group, long questionid)
+        private Question FindQuestion(QuestionGroup group, long questionId)
         {
             Question result = null;
-            using (List<Question>.Enumerator enumerator = group.Questions.GetEnumerator())
+            foreach (Question current in group.Questions)
             {
-                while (enumerator.MoveNext())
+                if (current.Id == questionId)
                 {
-                    Question current = enumerator.Current;
-                    if (current.Id == questionid)
-                    {
-                        result = current;
-                        break;
-                    }
+                    result = current;
+                    break;
                 }
             }
             return result;
@@ -89,16 +82,12 @@ namespace ImageProcessWrapper_Intelligence
         private QuestionGroup FindGroup(long groupId)
         {
             QuestionGroup result = null;
-            using (List<QuestionGroup>.Enumerator enumerator = this.m_QuestionGroups.GetEnumerator())
+            foreach (QuestionGroup current in this.m_QuestionGroups)
             {
-                while (enumerator.MoveNext())
+                if (current.Id == groupId)
                 {
-                    QuestionGroup current = enumerator.Current;
-                    if (current.Id == groupId)
-                    {
-                        result = current;
-                        break;
-                    }
+                    result = current;
+                    break;
                 }
             }
             return result;
@@ -134,7 +123,7 @@ namespace ImageProcessWrapper_Intelligence
         /// <summary>
         /// Native memory is released only when disposing is true.
         /// </summary>
-        protected unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        private void Dispose(bool disposing)
         {
             if (disposing)
             {

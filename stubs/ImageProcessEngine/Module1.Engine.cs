@@ -5,12 +5,12 @@ using CymeVia.Exam.ImageProcesser;
 
 internal partial class Module1
 {
-    internal static int doCymevia_Exam_Init(Cymevia_InitMode p0)
+    internal static int doCymevia_Exam_Init(Cymevia_InitMode mode)
     {
         return 0;
     }
 
-    internal static unsafe void uninit_paperinfo(UMPR_PaperInfo* p0)
+    internal static unsafe void uninit_paperinfo(UMPR_PaperInfo* paperInfo)
     {
     }
 }
