@@ -435,7 +435,6 @@ internal partial class Module1
 
     internal static unsafe cv.ha* UninitializedMove(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
         return bnb(_First, _Last, _Dest);
     }
 
@@ -740,7 +739,6 @@ internal partial class Module1
 
     internal static unsafe cv.ha* UninitializedCopy(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
         return bnb(_First, _Last, _Dest);
     }
 
