@@ -8,7 +8,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe int* cdz(int* _First, int* _Last, int* _Dest, std.iu* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
 		// Byte count is the element count times 4, e.g. 3 ints give 12 bytes.
-		uint _Count = (uint)(((int)((int*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((int*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe std._Nonscalar_ptr_iterator_tag cst(std.fx* _First, std.fx* _Last) {
@@ -41,7 +41,7 @@ internal partial class Module1 {
 		return (_Dest);
 	}
 	internal static unsafe float* ceb(float* _First, float* _Last, float* _Dest, std.js* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
-		uint _Count = (uint)(((int)((float*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((float*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe std._Nonscalar_ptr_iterator_tag csv(LineInfo* _First, LineInfo* _Last) {
@@ -121,14 +121,14 @@ internal partial class Module1 {
 		anv(_Ptr);
 	}
 	internal static unsafe int* ces(int* _First, int* _Last, int* _Dest, std.iu* __unnamed003, int* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005) {
-		uint _Count = (uint)(((int)((int*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((int*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe void cet(std.jf* _Al, std.fx* _Ptr) {
 		ath(_Ptr);
 	}
 	internal static unsafe float* ceu(float* _First, float* _Last, float* _Dest, std.js* __unnamed003, float* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005) {
-		uint _Count = (uint)(((int)((float*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((float*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe double* cev(double* _Arg) {
@@ -138,7 +138,7 @@ internal partial class Module1 {
 	/// Doubles use 8 bytes each, e.g. 3 elements give 24 bytes.
 	/// </summary>
 	internal static unsafe double* cew(double* _First, double* _Last, double* _Dest, std.jx* __unnamed003, double* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe cv.ha* cex(cv.ha* _Arg) {
@@ -204,12 +204,12 @@ internal partial class Module1 {
 	/// Same result as the other copies, computed as the address _Dest plus the byte count.
 	/// </summary>
 	internal static unsafe double* cbm(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag __unnamed003) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (((double*)((void*)((uint)_Dest + _Count))));
 	}
 	internal static unsafe double* cfn(double* _First, double* _Last, double* _Dest, std.jx* _Al) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	[return: MarshalAs(UnmanagedType.U1)] internal static unsafe bool cfo(std.ki* _Left, std.ki* _Right) {
@@ -616,7 +616,7 @@ internal partial class Module1 {
 		return (true);
 	}
 	internal static unsafe double* chx(double* _First, double* _Last, double* _Dest, std.jx* _Al) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	[return: MarshalAs(UnmanagedType.U1)] internal static unsafe bool chy(std.kg* _Left, std.kg* _Right) {
@@ -645,15 +645,15 @@ internal partial class Module1 {
 		return (_Dest);
 	}
 	internal static unsafe int* cih(int* _First, int* _Last, int* _Dest, std.iu* _Al) {
-		uint _Count = (uint)(((int)((int*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((int*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe float* cij(float* _First, float* _Last, float* _Dest, std.js* _Al) {
-		uint _Count = (uint)(((int)((float*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((float*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe double* cil(double* _First, double* _Last, double* _Dest, std.jx* _Al) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe cv.ha* cin(cv.ha* _First, cv.ha* _Last, cv.ha* _Dest, std.kc* _Al) {
@@ -962,7 +962,7 @@ internal partial class Module1 {
 		}
 	}
 	internal static unsafe double* ckq(double* _First, double* _Last, double* _Dest, std.jx* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
-		uint _Count = (uint)(((int)((double*)_Last - _First)) * 8);
+		uint _Count = (uint)(((int)(_Last - _First)) * 8);
 		return (((double*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	/// <summary>
@@ -1019,14 +1019,14 @@ internal partial class Module1 {
 		return (new std._Scalar_ptr_iterator_tag());
 	}
 	internal static unsafe int* cku(int* _First, int* _Last, int* _Dest, std.iu* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
-		uint _Count = (uint)(((int)((int*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((int*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe std._Scalar_ptr_iterator_tag csq(float* _First, float* _Last) {
 		return (new std._Scalar_ptr_iterator_tag());
 	}
 	internal static unsafe float* ckv(float* _First, float* _Last, float* _Dest, std.js* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004) {
-		uint _Count = (uint)(((int)((float*)_Last - _First)) * 4);
+		uint _Count = (uint)(((int)(_Last - _First)) * 4);
 		return (((float*)((byte*)memmove((void*)_Dest, (void*)_First, _Count) + _Count)));
 	}
 	internal static unsafe std._Scalar_ptr_iterator_tag csu(double* _First, double* _Last) {
