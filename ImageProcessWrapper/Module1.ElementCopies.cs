@@ -314,15 +314,15 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe std.ra* cgo(std.rb* _This, uint _Count) {
 		void* _Ptr = null;
-		if ((uint)_Count != 0u) {
+		if (_Count != 0u) {
 			// 357913941 is the largest count whose byte size still fits in 32 bits: 357913941 * 12
 			// = 4294967292, while 357913942 * 12 would wrap past 4294967295. Larger counts call
 			// cqx and return null before the multiplication can wrap.
-			if ((uint)357913941u < (uint)_Count) {
+			if (357913941u < _Count) {
 				cqx();
 				return (null);
 			}
-			_Ptr = @new((uint)(_Count * 12u));
+			_Ptr = @new(_Count * 12u);
 			// A failed allocation also goes through cqx, so callers see the same path for too
 			// large a count and for no memory.
 			if (_Ptr == null) {
@@ -690,12 +690,12 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe std.ra* cjd(uint _Count, std.ra* __unnamed001) {
 		void* _Ptr = null;
-		if ((uint)_Count != 0u) {
-			if ((uint)357913941u < (uint)_Count) {
+		if (_Count != 0u) {
+			if (357913941u < _Count) {
 				cqx();
 				return (null);
 			}
-			_Ptr = @new((uint)(_Count * 12u));
+			_Ptr = @new(_Count * 12u);
 			if (_Ptr == null) {
 				cqx();
 				return (null);
