@@ -422,10 +422,10 @@ internal partial class Module1 {
 	/// ranges intact.
 	/// </summary>
 	internal static unsafe sbyte* cgy(sbyte* _First, sbyte* _Last, sbyte* _Dest) {
-		int _Count = (int)((int)_Last - (int)_First);
+		int _Count = (int)_Last - (int)_First;
 		void* _Ptr = (void*)((byte*)((void*)_Dest) - _Count);
 		memmove(_Ptr, (void*)_First, (uint)_Count);
-		return (((sbyte*)((void*)_Ptr)));
+		return (((sbyte*)_Ptr));
 	}
 	internal static unsafe bool* cgz(bool* _Arg) {
 		return (_Arg);
@@ -800,10 +800,10 @@ internal partial class Module1 {
 	/// is its first byte.
 	/// </summary>
 	internal static unsafe sbyte* cgy(sbyte* _First, sbyte* _Last, sbyte* _Dest, std._Scalar_ptr_iterator_tag __unnamed003) {
-		int _Count = (int)((int)_Last - (int)_First);
+		int _Count = (int)_Last - (int)_First;
 		void* _Ptr = (void*)((byte*)((void*)_Dest) - _Count);
 		memmove(_Ptr, (void*)_First, (uint)_Count);
-		return (((sbyte*)((void*)_Ptr)));
+		return (((sbyte*)_Ptr));
 	}
 	internal static unsafe std.fx* cka(std.fx* _Arg) {
 		return (_Arg);
