@@ -1128,7 +1128,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                *(float*)((cv.ha*)_Ptr) = *(float*)_Val;
+                *(float*)_Ptr = *(float*)_Val;
                 *(float*)((nint)_Ptr + (nint)4) = *(float*)((nint)_Val + (nint)4);
                 flag = true;
             }
@@ -1163,8 +1163,8 @@ internal unsafe partial class Module1
             int num = (int)((nint)((cv.ha*)((nint)_First - (nint)_Dest)));
             do
             {
-                *(float*)((cv.ha*)ptr) = *(float*)ptr2;
-                *(float*)((nint)((cv.ha*)ptr) + (nint)4) = *(float*)((nint)ptr + (nint)num + (nint)4);
+                *(float*)ptr = *(float*)ptr2;
+                *(float*)((nint)ptr + (nint)4) = *(float*)((nint)ptr + (nint)num + (nint)4);
                 ptr = (cv.ha*)((nint)ptr + (nint)8);
                 ptr2 = (cv.ha*)((nint)ptr2 + (nint)8);
             } while ((nint)ptr2 != (nint)_Last);
@@ -1307,7 +1307,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bus((GroupInfo*)ptr, ptr2);
+                bus(ptr, ptr2);
                 ptr = (GroupInfo*)((nint)ptr + (nint)408);
                 ptr2 = (GroupInfo*)((nint)ptr2 + (nint)408);
             } while ((nint)ptr2 != (nint)_Last);
@@ -1415,7 +1415,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                aoh((PageInfo*)ptr, ptr2);
+                aoh(ptr, ptr2);
                 ptr = (PageInfo*)((nint)ptr + (nint)84);
                 ptr2 = (PageInfo*)((nint)ptr2 + (nint)84);
             } while ((nint)ptr2 != (nint)_Last);
