@@ -765,9 +765,9 @@ internal partial class Module1
     internal static unsafe cv.ek* alt(cv.ek* d, cv.ek* A_0)
     {
         *(double*)d = *(double*)A_0;
-        *(double*)((byte*)d + 8) = (double)(*(double*)((byte*)A_0 + 8));
-        *(double*)((byte*)d + 16) = (double)(*(double*)((byte*)A_0 + 16));
-        *(double*)((byte*)d + 24) = (double)(*(double*)((byte*)A_0 + 24));
+        *(double*)((byte*)d + 8) = *(double*)((byte*)A_0 + 8);
+        *(double*)((byte*)d + 16) = *(double*)((byte*)A_0 + 16);
+        *(double*)((byte*)d + 24) = *(double*)((byte*)A_0 + 24);
         return d;
     }
 }
