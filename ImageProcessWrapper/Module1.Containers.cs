@@ -449,7 +449,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// This reads the byte at offset 12, which is next to the stop byte at offset 13.
+    /// This points at the colour byte at offset 12, next to the stop byte at offset 13.
     /// </summary>
     internal static unsafe sbyte* bjp(std.kz* _Pnode) 
     {
