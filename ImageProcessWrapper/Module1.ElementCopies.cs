@@ -449,7 +449,7 @@ internal partial class Module1 {
 		}
 	}
 	/// <summary>
-	/// cv.ha is copied as two floats. A null _Ptr leaves the source untouched.
+	/// cv.ha is copied as two floats. A null _Ptr skips the copy.
 	/// </summary>
 	internal static unsafe void chb(std.kc* _Al, cv.ha* _Ptr, cv.ha* _Src) {
 		cv.ha* _Saved = _Ptr;
